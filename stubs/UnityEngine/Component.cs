@@ -1,0 +1,84 @@
+// Stand-in for the Unity engine, not Unity itself: the components that the scripts call, with only their called members.
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        public GameObject gameObject { get; internal set; }
+
+        public Transform transform => gameObject.transform;
+
+        public string tag => gameObject.tag;
+
+        public T GetComponent<T>()
+        {
+            return gameObject.GetComponent<T>();
+        }
+
+        internal Component 복제()
+        {
+            return (Component)MemberwiseClone();
+        }
+    }
+
+    public class MonoBehaviour : Component
+    {
+        internal bool 깨어남;
+
+        internal void 깨우기()
+        {
+            if (!깨어남)
+            {
+                깨어남 = true;
+                호출("Awake", null);
+            }
+        }
+
+        internal void 호출(string 메서드이름, object 값)
+        {
+            MethodInfo 메서드 = GetType().GetMethod(메서드이름, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+
+            if (메서드 != null)
+            {
+                object[] 인자 = 메서드.GetParameters().Length == 0 ? null : new[] { 값 };
+                메서드.Invoke(this, BindingFlags.DoNotWrapExceptions, null, 인자, null);
+            }
+        }
+    }
+
+    public class Collider : Component
+    {
+    }
+
+    public class AudioSource : Component
+    {
+        public bool isPlaying { get; private set; }
+
+        public void Play()
+        {
+            isPlaying = true;
+        }
+
+        public void Stop()
+        {
+            isPlaying = false;
+        }
+    }
+
+    public class Animator : Component
+    {
+        readonly Dictionary<string, bool> 값들 = new Dictionary<string, bool>();
+
+        public void SetBool(string name, bool value)
+        {
+            값들[name] = value;
+        }
+
+        public bool GetBool(string name)
+        {
+            return 값들.TryGetValue(name, out bool 값) && 값;
+        }
+    }
+}
