@@ -15,8 +15,10 @@ static class 예제
     {
         Console.OutputEncoding = Encoding.UTF8;
         int 지난씬 = -1;
+        bool 끝남 = false;
+        Application.quitting += () => 끝남 = true;
 
-        while (씬번호 != 지난씬 && 씬번호 < 씬들.Length)
+        while (!끝남 && 씬번호 != 지난씬 && 씬번호 < 씬들.Length)
         {
             지난씬 = 씬번호;
             Console.WriteLine($"== 씬 {씬번호}");
