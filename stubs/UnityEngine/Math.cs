@@ -88,7 +88,7 @@ namespace UnityEngine
         /// </summary>
         internal static Quaternion Euler(float x, float y, float z)
         {
-            return 축회전(new Vector3(0f, 1f, 0f), y) * 축회전(new Vector3(1f, 0f, 0f), x) * 축회전(new Vector3(0f, 0f, 1f), z);
+            return 축회전(Vector3.up, y) * 축회전(new Vector3(1f, 0f, 0f), x) * 축회전(Vector3.forward, z);
         }
 
         /// <summary>
