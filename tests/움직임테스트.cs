@@ -111,6 +111,7 @@ public class 움직임테스트 : 장면
         원본.AddComponent<자동파괴>();
         연결(버튼, 플레이어, 원본, 남은수, 공포, 상태메세지);
 
+        프레임(300);
         누름(버튼);
         GameObject[] 오브젝트들 = UnityEngine.SceneManagement.SceneManager.GetActiveScene().GetRootGameObjects();
         GameObject 빛 = 오브젝트들[오브젝트들.Length - 1];

@@ -17,7 +17,7 @@ namespace UnityEngine
             return gameObject.GetComponent<T>();
         }
 
-        internal Component 복제()
+        internal virtual Component 복제()
         {
             return (Component)MemberwiseClone();
         }
@@ -26,6 +26,22 @@ namespace UnityEngine
     public class MonoBehaviour : Component
     {
         internal bool 깨어남;
+
+        /// <summary>
+        /// A new behaviour of the same type with only the public fields copied, as Unity copies what it
+        /// serializes: private fields start at their declared values.
+        /// </summary>
+        internal override Component 복제()
+        {
+            Component 사본 = (Component)System.Activator.CreateInstance(GetType());
+
+            foreach (FieldInfo 필드 in GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+            {
+                필드.SetValue(사본, 필드.GetValue(this));
+            }
+
+            return 사본;
+        }
 
         internal void 깨우기()
         {

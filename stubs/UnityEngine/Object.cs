@@ -24,8 +24,9 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// A copy of the object with each of its components and their field values, at that place
-        /// and rotation. Its behaviours wake once all of them are copied, as in Unity.
+        /// A copy of the object with each of its components, at that place and rotation. A behaviour's
+        /// copy gets its public fields only, as in Unity; other components are copied whole. Its
+        /// behaviours wake once all of them are copied, as in Unity.
         /// </summary>
         public static GameObject Instantiate(GameObject original, Vector3 position, Quaternion rotation)
         {
