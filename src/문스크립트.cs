@@ -30,7 +30,7 @@ public class 문스크립트 : MonoBehaviour
         if (충돌체.tag == "Player")
         {
             // With zero keys the door stays closed. Otherwise one key is spent and the linked 부실문
-            // object is destroyed.
+            // object is destroyed, and this trigger with it, so walking back through spends no key.
             if (남은열쇠의수 == 0)
             {
                 문잠겨있는소리.GetComponent<AudioSource>().Play();
@@ -43,6 +43,7 @@ public class 문스크립트 : MonoBehaviour
                 문열리는소리.GetComponent<AudioSource>().Play();
                 상태메세지.GetComponent<Text>().text = "열었다. 사용한 열쇠는 부서진것 같다.";
                 Destroy(부실문);
+                Destroy(gameObject);
             }
         }
     }

@@ -143,6 +143,10 @@ public class 줍기테스트 : 장면
         Assert.Equal("0", 글(문.남은열쇠의수텍스트));
         Assert.True(재생중(문.문열리는소리));
         Assert.True(문.부실문 == null);
+
+        쓰기(문.남은열쇠의수텍스트, "1");
+        닿음(문);
+        Assert.Equal("1", 글(문.남은열쇠의수텍스트));
     }
 
     [Fact]
