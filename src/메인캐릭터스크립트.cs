@@ -55,8 +55,8 @@ public class 메인캐릭터스크립트 : MonoBehaviour
 
         if(프레임당증가 % 80 == 0)
         {
-            // These checks use the fear value cached at the last 100-frame tick, not the current
-            // label.
+            // The label is read again, so fear lowered by an item since the last tick counts.
+            공포수치 = int.Parse(공포수치텍스트.GetComponent<Text>().text);
             if(공포수치 == 90)
             {
                 상태메세지.GetComponent<Text>().text = "심장이 쿵쾅거려서 미칠것같다.";
