@@ -85,7 +85,17 @@ namespace UnityEngine
 
     public class Animator : Component
     {
-        readonly Dictionary<string, bool> 값들 = new Dictionary<string, bool>();
+        Dictionary<string, bool> 값들 = new Dictionary<string, bool>();
+
+        /// <summary>
+        /// The copy gets its own parameters, so setting one on the copy leaves the original alone.
+        /// </summary>
+        internal override Component 복제()
+        {
+            Animator 사본 = (Animator)base.복제();
+            사본.값들 = new Dictionary<string, bool>(값들);
+            return 사본;
+        }
 
         public void SetBool(string name, bool value)
         {
